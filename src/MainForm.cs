@@ -156,6 +156,7 @@ namespace TinyNotepad
             this.helpButton.TabIndex = 6;
             this.helpButton.TabStop = false;
             this.helpButton.UseVisualStyleBackColor = true;
+            this.helpButton.Click += new EventHandler(this.getHelpButton_Click);
             this.helpButton.KeyDown += new KeyEventHandler(this.area_KeyDown);
             this.helpButton.KeyUp += new KeyEventHandler(this.area_KeyUp);
             // 
@@ -716,12 +717,12 @@ namespace TinyNotepad
 
         private void _hideFindPanel_Tick(object sender, EventArgs e)
         {
-            // The stop test is exact equality, so the hidden spot (Width + 10) and the shown spot
-            // (Width - findPanel.Width) must stay a multiple of 30 apart. With the 350-pixel panel
-            // that is 350 + 10 = 360, or 12 ticks. Hiding also resets the search start so the next
-            // search begins at the top of the text.
+            // The stop test is exact equality, so each step is clamped to the hidden spot
+            // (Width + 10), as showing is to the shown spot (Width - findPanel.Width): the panel's
+            // width scales with the system font, so the two need not be a multiple of 30 apart.
+            // Hiding also resets the search start so the next search begins at the top of the text.
             if (findPanel.Left != this.Width + 10)
-                findPanel.Left += 30;
+                findPanel.Left = Math.Min(findPanel.Left + 30, this.Width + 10);
             else
             {
                 indexStartForFinding = 0;
@@ -732,7 +733,7 @@ namespace TinyNotepad
         private void _showFindPanel_Tick(object sender, EventArgs e)
         {
             if (findPanel.Left != (this.Width - findPanel.Width))
-                findPanel.Left -= 30;
+                findPanel.Left = Math.Max(findPanel.Left - 30, this.Width - findPanel.Width);
             else
                 _showFindPanel.Stop();
         }
@@ -1091,10 +1092,14 @@ namespace TinyNotepad
         }
 
         /// <summary>
-        /// Any click in the text sends all three panels back out of view.
+        /// Any left click in the text sends all three panels back out of view. A right click, which
+        /// raises MouseClick too on some platforms, leaves the context panel to area_MouseDown.
         /// </summary>
         private void area_MouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right)
+                return;
+
             if (lostFocused)
             {
                 this.SuspendLayout();
