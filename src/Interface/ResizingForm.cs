@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -18,7 +19,7 @@ namespace TinyNotepad.Interface
 			this.form = form;
 		}
 
-		private void doneButton_Click(object sender, System.EventArgs e)
+		private void doneButton_Click(object sender, EventArgs e)
 		{
 			this.form.Size = this.Size;
 			this.form.Location = this.Location;
