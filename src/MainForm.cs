@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -921,8 +922,8 @@ namespace TinyNotepad
             //attempting to open the file that user given in the arguments
             try
             {
-                // The file to open comes only from the activation data. When that is null, the
-                // NullReferenceException is swallowed and the editor starts empty.
+                // The file to open comes only from the activation data. When that is null, empty
+                // or names a file that can't be read, the editor starts empty as a new text.
                 FileControl.LoadedFile = AppDomain.CurrentDomain.SetupInformation.ActivationArguments.ActivationData[0];
 
                 area.LoadFile(FileControl.LoadedFile, RichTextBoxStreamType.PlainText);
@@ -932,6 +933,10 @@ namespace TinyNotepad
             }
             catch (NullReferenceException)
             {
+            }
+            catch (Exception ex) when (ex is IndexOutOfRangeException || ex is IOException || ex is UnauthorizedAccessException)
+            {
+                FileControl.LoadedFile = null;
             }
         }
 
@@ -1210,12 +1215,14 @@ namespace TinyNotepad
             // match exactly.
             if (activateWordWrapButton.Text.Equals("activate word wrap"))
             {
+                _showSettingsPanel.Stop();
                 _hideSettingsPanel.Start();
                 area.WordWrap = true;
                 activateWordWrapButton.Text = "deactivate word wrap";
             }
             else
             {
+                _showSettingsPanel.Stop();
                 _hideSettingsPanel.Start();
                 area.WordWrap = false;
                 activateWordWrapButton.Text = "activate word wrap";
@@ -1308,6 +1315,7 @@ namespace TinyNotepad
         {
             ResizingForm resizingForm = new ResizingForm(this);
 
+            this._showSettingsPanel.Stop();
             this._hideSettingsPanel.Start();
 
             // The form and its shadow stay hidden while the resizing form covers the same bounds.
@@ -1321,6 +1329,7 @@ namespace TinyNotepad
 
         private void setTheFontButton_Click(object sender, EventArgs e)
         {
+            this._showSettingsPanel.Stop();
             this._hideSettingsPanel.Start();
 
             SetTheFont setTheFontForm = new SetTheFont(area);
@@ -1328,30 +1337,35 @@ namespace TinyNotepad
             setTheFontForm.SetBounds(this.Left, this.Top, this.Width, this.Height);
 
             setTheFontForm.ShowDialog(this);
+            setTheFontForm.Dispose();
         }
 
         private void aboutButton_Click(object sender, EventArgs e)
         {
             AboutForm aboutForm = new AboutForm();
 
+            _showSettingsPanel.Stop();
             _hideSettingsPanel.Start();
 
             aboutForm.Size = this.Size;
             aboutForm.Location = this.Location;
 
             aboutForm.ShowDialog(this);
+            aboutForm.Dispose();
         }
 
         private void getHelpButton_Click(object sender, EventArgs e)
         {
             HelpForm helpForm = new HelpForm();
 
+            _showSettingsPanel.Stop();
             _hideSettingsPanel.Start();
 
             helpForm.Size = this.Size;
             helpForm.Location = this.Location;
 
             helpForm.ShowDialog(this);
+            helpForm.Dispose();
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Hosting;
 using System.Threading;
 using System.Windows.Forms;
 using TinyNotepad.Controller;
@@ -36,6 +37,17 @@ namespace TinyNotepad.Tests
 			Shadow.Show();
 			Form.Show();
 			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Gives the editors that start next this activation data, where the editor looks for the
+		/// file to open; null for none, as a plain start has.
+		/// </summary>
+		public static void StartWith(string[] activationData)
+		{
+			// SetupInformation is a copy; Mono keeps the domain's own setup behind this property.
+			AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+			setup.ActivationArguments = activationData == null ? null : new ActivationArguments(new ApplicationIdentity("TinyNotepad"), activationData);
 		}
 
 		public RichTextBox Area

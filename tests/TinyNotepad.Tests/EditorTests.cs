@@ -1,5 +1,7 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
+using TinyNotepad.Controller;
 using TinyNotepad.Interface;
 using Xunit;
 
@@ -20,6 +22,39 @@ namespace TinyNotepad.Tests
 
 				Assert.True(editor.Form.IsDisposed);
 				Assert.True(editor.Shadow.IsDisposed);
+			}
+		}
+
+		[Fact]
+		public void StartsWithTheFileItIsGivenOrEmptyWhenThereIsNone()
+		{
+			string path = Path.GetTempFileName();
+			File.WriteAllText(path, "given text");
+			try
+			{
+				Editor.StartWith(new[] { path });
+				using (Editor editor = new Editor())
+				{
+					Assert.Equal("given text", editor.Area.Text);
+					Assert.Equal(path, FileControl.LoadedFile);
+					Assert.False(FileControl.ChangedSinceLastSave);
+				}
+
+				foreach (string[] activationData in new[] { new[] { path + ".missing" }, new string[0] })
+				{
+					Editor.StartWith(activationData);
+					using (Editor editor = new Editor())
+					{
+						Assert.True(editor.Form.Visible);
+						Assert.Equal("", editor.Area.Text);
+						Assert.Null(FileControl.LoadedFile);
+					}
+				}
+			}
+			finally
+			{
+				Editor.StartWith(null);
+				File.Delete(path);
 			}
 		}
 
