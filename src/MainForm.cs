@@ -707,7 +707,7 @@ namespace TinyNotepad
             topPanel.DoubleClick += new EventHandler(topPanel_DoubleClick);
             topPanel.LostFocus += new EventHandler(MainForm_LostFocus);
 
-            this.Move += new EventHandler(Form1_Move);
+            this.Move += new EventHandler(MainForm_Move);
             this.Resize += new EventHandler(MainForm_Resize);
             this.LostFocus += new EventHandler(MainForm_LostFocus);
 
@@ -981,7 +981,7 @@ namespace TinyNotepad
             }
         }
 
-        private void Form1_Move(object sender, EventArgs e)
+        private void MainForm_Move(object sender, EventArgs e)
         {
             // The shadow window sits 10 pixels up and left of the form so it frames it on every
             // side.
